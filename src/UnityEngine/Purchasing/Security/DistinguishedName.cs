@@ -1,5 +1,4 @@
 using System;
-using Il2CppSystem.Collections;
 using LipingShare.LCLib.Asn1Processor;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -80,7 +80,8 @@ public class DistinguishedNameTests
     [Fact]
     public void NativeConstructorFailuresComeBackAsIl2CppException()
     {
-        Assert.Throws<Il2CppException>(() => new DistinguishedName((Asn1Node)null));
+        var e = Assert.Throws<Il2CppException>(() => new DistinguishedName((Asn1Node)null));
+        Assert.StartsWith("System.NullReferenceException: ", e.Message);
         var notAName = new Asn1Node(Il2CppRuntime.NewAsn1Node(new byte[] { 0x02, 0x01, 0x05 }));
         Assert.Throws<Il2CppException>(() => new DistinguishedName(notAName));
     }

@@ -58,6 +58,8 @@ public class DistinguishedNameTests
     public void ToStringListsTheSetParts()
     {
         Assert.Equal("CN=Shop, O=Acme, C=US, SERIALNUMBER=7", Name("C=US, O=Acme, SERIALNUMBER=7, CN=Shop").ToString());
+        object asObject = Name("C=US, CN=Shop");
+        Assert.Equal("Text: CN=Shop, C=US", $"Text: {asObject}");
     }
 
     [Fact]

@@ -230,7 +230,7 @@ namespace UnityEngine.Purchasing.Security
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 453157, XrefRangeEnd = 453168, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe string ToString()
+        public override unsafe string ToString()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;

@@ -23,8 +23,7 @@ namespace UnityEngine.Purchasing.Security
                 IntPtr num = default;
                 // The getter takes no arguments, so a null argument array is passed to the
                 // runtime.
-                var array = default(IntPtr*);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Country_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Country_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 // A native exception comes back through num and is rethrown here as a managed
                 // exception before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(num);
@@ -44,7 +43,7 @@ namespace UnityEngine.Purchasing.Security
                 // The managed value is converted to a native string before the call; null is
                 // passed on as a null pointer.
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Country_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Country_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
                 // Setters return nothing, so only the exception check matters after the invoke.
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
@@ -57,8 +56,7 @@ namespace UnityEngine.Purchasing.Security
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default;
-                var array = default(IntPtr*);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Organization_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Organization_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -70,7 +68,7 @@ namespace UnityEngine.Purchasing.Security
                 IntPtr num = default;
                 var array = stackalloc IntPtr[1];
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Organization_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Organization_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -82,8 +80,7 @@ namespace UnityEngine.Purchasing.Security
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default;
-                var array = default(IntPtr*);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OrganizationalUnit_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OrganizationalUnit_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -95,7 +92,7 @@ namespace UnityEngine.Purchasing.Security
                 IntPtr num = default;
                 var array = stackalloc IntPtr[1];
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrganizationalUnit_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrganizationalUnit_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -111,8 +108,7 @@ namespace UnityEngine.Purchasing.Security
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default;
-                var array = default(IntPtr*);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dnq_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dnq_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -124,7 +120,7 @@ namespace UnityEngine.Purchasing.Security
                 IntPtr num = default;
                 var array = stackalloc IntPtr[1];
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dnq_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dnq_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -136,8 +132,7 @@ namespace UnityEngine.Purchasing.Security
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default;
-                var array = default(IntPtr*);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -149,7 +144,7 @@ namespace UnityEngine.Purchasing.Security
                 IntPtr num = default;
                 var array = stackalloc IntPtr[1];
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_State_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_State_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -161,8 +156,7 @@ namespace UnityEngine.Purchasing.Security
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default;
-                var array = default(IntPtr*);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CommonName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CommonName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
@@ -174,7 +168,7 @@ namespace UnityEngine.Purchasing.Security
                 IntPtr num = default;
                 var array = stackalloc IntPtr[1];
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CommonName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CommonName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -192,7 +186,7 @@ namespace UnityEngine.Purchasing.Security
                 IntPtr num = default;
                 var array = stackalloc IntPtr[1];
                 array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SerialNumber_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SerialNumber_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -208,7 +202,7 @@ namespace UnityEngine.Purchasing.Security
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(n);
             // The native constructor is called through the runtime like any instance method; if it
             // throws, the allocated object is left half built.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Asn1Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Asn1Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -225,7 +219,7 @@ namespace UnityEngine.Purchasing.Security
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Boolean_DistinguishedName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The native bool comes back boxed, so it is unboxed and read as a raw bool.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
         }
 
         [CallerCount(0)]
@@ -234,10 +228,9 @@ namespace UnityEngine.Purchasing.Security
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
-            var array = default(IntPtr*);
             // Resolved through the object's virtual table so a native subclass override is the one
             // called.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }

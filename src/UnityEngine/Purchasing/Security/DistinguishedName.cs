@@ -20,13 +20,13 @@ namespace UnityEngine.Purchasing.Security
                 // This first call only throws if the wrapper has no native object; its result is
                 // discarded and the pointer is fetched again for the invoke.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
+                IntPtr exc = default;
                 // The getter takes no arguments, so a null argument array is passed to the
                 // runtime.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Country_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                // A native exception comes back through num and is rethrown here as a managed
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Country_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                // A native exception comes back through exc and is rethrown here as a managed
                 // exception before the result is read.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned native string is copied into a managed string; a null native
                 // pointer gives null.
                 return IL2CPP.Il2CppStringToManaged(ptr);
@@ -36,16 +36,16 @@ namespace UnityEngine.Purchasing.Security
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
+                IntPtr exc = default;
                 // One slot for the single string argument; stack memory is enough because it only
                 // lives for the call.
-                var array = stackalloc IntPtr[1];
+                var args = stackalloc IntPtr[1];
                 // The managed value is converted to a native string before the call; null is
                 // passed on as a null pointer.
-                array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Country_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
+                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Country_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 // Setters return nothing, so only the exception check matters after the invoke.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -55,9 +55,9 @@ namespace UnityEngine.Purchasing.Security
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Organization_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = default;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Organization_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
 
@@ -65,11 +65,11 @@ namespace UnityEngine.Purchasing.Security
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                var array = stackalloc IntPtr[1];
-                array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Organization_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = default;
+                var args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Organization_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -79,9 +79,9 @@ namespace UnityEngine.Purchasing.Security
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OrganizationalUnit_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = default;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OrganizationalUnit_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
 
@@ -89,11 +89,11 @@ namespace UnityEngine.Purchasing.Security
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                var array = stackalloc IntPtr[1];
-                array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrganizationalUnit_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = default;
+                var args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrganizationalUnit_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -107,9 +107,9 @@ namespace UnityEngine.Purchasing.Security
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dnq_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = default;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dnq_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
 
@@ -117,11 +117,11 @@ namespace UnityEngine.Purchasing.Security
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                var array = stackalloc IntPtr[1];
-                array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dnq_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = default;
+                var args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dnq_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -131,9 +131,9 @@ namespace UnityEngine.Purchasing.Security
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = default;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
 
@@ -141,11 +141,11 @@ namespace UnityEngine.Purchasing.Security
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                var array = stackalloc IntPtr[1];
-                array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_State_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = default;
+                var args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_State_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -155,9 +155,9 @@ namespace UnityEngine.Purchasing.Security
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CommonName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = default;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CommonName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
 
@@ -165,11 +165,11 @@ namespace UnityEngine.Purchasing.Security
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                var array = stackalloc IntPtr[1];
-                array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CommonName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = default;
+                var args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CommonName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -183,11 +183,11 @@ namespace UnityEngine.Purchasing.Security
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default;
-                var array = stackalloc IntPtr[1];
-                array[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SerialNumber_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = default;
+                var args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SerialNumber_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -195,15 +195,15 @@ namespace UnityEngine.Purchasing.Security
         [CachedScanResults(RefRangeStart = 453149, RefRangeEnd = 453151, XrefRangeStart = 453105, XrefRangeEnd = 453149, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe DistinguishedName(Asn1Node n) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DistinguishedName>.NativeClassPtr))
         {
-            IntPtr num = default;
-            var array = stackalloc IntPtr[1];
+            IntPtr exc = default;
+            var args = stackalloc IntPtr[1];
             // The plain conversion lets a null node go to the native side as a null pointer rather
             // than failing here.
-            array[0] = IL2CPP.Il2CppObjectBaseToPtr(n);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(n);
             // The native constructor is called through the runtime like any instance method; if it
             // throws, the allocated object is left half built.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Asn1Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Asn1Node_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -211,13 +211,13 @@ namespace UnityEngine.Purchasing.Security
         public unsafe bool Equals(DistinguishedName n2)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default;
-            var array = stackalloc IntPtr[1];
+            IntPtr exc = default;
+            var args = stackalloc IntPtr[1];
             // A null n2 is handed to the native method as a null pointer, so its result decides
             // that case.
-            array[0] = IL2CPP.Il2CppObjectBaseToPtr(n2);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Boolean_DistinguishedName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(n2);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Boolean_DistinguishedName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native bool comes back boxed, so it is unboxed and read as a raw bool.
             return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -227,11 +227,11 @@ namespace UnityEngine.Purchasing.Security
         public override unsafe string ToString()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default;
+            IntPtr exc = default;
             // Resolved through the object's virtual table so a native subclass override is the one
             // called.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }
 
@@ -271,7 +271,7 @@ namespace UnityEngine.Purchasing.Security
         /// Wraps an existing native object without allocating; the pointer must refer to a
         /// DistinguishedName instance.
         /// </summary>
-        public DistinguishedName(IntPtr a) : base(a)
+        public DistinguishedName(IntPtr pointer) : base(pointer)
         {
         }
 
